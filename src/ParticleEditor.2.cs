@@ -103,11 +103,9 @@ namespace Particle_Editor
             else if (RB_AttachedToCursor.Checked)
             {
                 Vector3 temp = new Vector3();
-                // X is read from a saved Point while Y reads MousePosition again. Both are screen
-                // coordinates, not coordinates relative to the preview panel.
-                System.Drawing.Point pt = Control.MousePosition;
+                System.Drawing.Point pt = Split.Panel2.PointToClient(Control.MousePosition);
                 temp.X = pt.X;
-                temp.Y = Control.MousePosition.Y;
+                temp.Y = pt.Y;
                 Object.Position = temp;
             }
 
@@ -424,7 +422,7 @@ namespace Particle_Editor
 
             if (m_bRandomizationOptions[(int)ERandomizationOptions.RandSpeedI])
             {
-                NUD_SpeedIMin.Value = 0;
+                NUD_SpeedIMin.Value = NUD_SpeedIMin.Minimum;
                 NUD_SpeedIMax.Value = 0;
 
                 // Initial speed max falls in -750..749 and min in the 500 below it
@@ -465,7 +463,7 @@ namespace Particle_Editor
 
                 if (m_bRandomizationOptions[(int)ERandomizationOptions.RandAcceleration])
                 {
-                    NUD_AccelerationMin.Value = 0;
+                    NUD_AccelerationMin.Value = NUD_AccelerationMin.Minimum;
                     NUD_AccelerationMax.Value = 0;
 
                     // Acceleration max falls in -1500..1499. One time in four min is drawn from
@@ -489,7 +487,7 @@ namespace Particle_Editor
                 if (m_bRandomizationOptions[(int)ERandomizationOptions.RandSpeedF])
                 {
                     NUD_SpeedFMin.Value = 0;
-                    NUD_SpeedFMax.Value = 0;
+                    NUD_SpeedFMax.Value = NUD_SpeedFMax.Maximum;
                     // The order is reversed from the other ranges: final-speed min is drawn first
                     // (-400..599) and max from min..min+499, so max is never below min.
                     NUD_SpeedFMin.Value = (Dartboard.Next(0, 1000) - 400);
@@ -501,7 +499,7 @@ namespace Particle_Editor
             if (m_bRandomizationOptions[(int)ERandomizationOptions.RandAngularSpeed])
             {
                 NUD_RotationSpeedMin.Value = 0;
-                NUD_RotationSpeedMax.Value = 0;
+                NUD_RotationSpeedMax.Value = NUD_RotationSpeedMax.Maximum;
 
                 // Angular speed in degrees per second: min falls in -1080..1079 and max in
                 // min..1079. Set converts both to radians.

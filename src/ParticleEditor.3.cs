@@ -113,10 +113,10 @@ namespace Particle_Editor
       bw.Write(HomelessBill.ColorFinalMin.Blue);
       bw.Write(HomelessBill.SourceBlend);
       bw.Write(HomelessBill.DestinationBlend);
-      // Only the file name after the last backslash is stored, e.g. "C:\fx\spark.png" becomes
-      // "spark.png". A name with no backslash is kept whole. The loader searches the sprite
-      // folders for it.
-      string[] strSubStrings = HomelessBill.TextureFile.Split(new char[] { '\\' });
+      // Only the file name after the last backslash or directory separator is stored, e.g.
+      // "C:\fx\spark.png" becomes "spark.png". A name with neither is kept whole. The loader
+      // searches the sprite folders for it.
+      string[] strSubStrings = HomelessBill.TextureFile.Split(new char[] { '\\', Path.DirectorySeparatorChar });
       bw.Write(strSubStrings[strSubStrings.Length - 1]);
 
       bw.Close();
@@ -138,8 +138,9 @@ namespace Particle_Editor
       HomelessBill.Stop();
       NUD_NumParticles.Value = br.ReadInt32();
       NUD_Duration.Value = (decimal)br.ReadSingle();
-      // Both limits are cleared, then the maximum is set before the minimum, so that at no step
-      // does the minimum exceed the maximum.
+      // Both limits are cleared (a pair that can be negative starts its minimum at the control's
+      // Minimum), then the maximum is set before the minimum, so that at no step does the minimum
+      // exceed the maximum.
       NUD_LifeMin.Value = 0;
       NUD_LifeMax.Value = 0;
       NUD_LifeMax.Value = (decimal)br.ReadSingle();
@@ -150,7 +151,7 @@ namespace Particle_Editor
       // Radians to degrees, e.g. a stored PI/2 shows as 90.
       NUD_Heading.Value = (decimal)(180f * br.ReadSingle() / (float)Math.PI);
       NUD_SpreadAngle.Value = (decimal)(180f * br.ReadSingle() / (float)Math.PI);
-      NUD_SpeedIMin.Value = 0;
+      NUD_SpeedIMin.Value = NUD_SpeedIMin.Minimum;
       NUD_SpeedIMax.Value = 0;
       NUD_SpeedIMax.Value = (decimal)br.ReadSingle();
       NUD_SpeedIMin.Value = (decimal)br.ReadSingle();
@@ -161,7 +162,7 @@ namespace Particle_Editor
       if (HomelessBill.IsUsingAcceleration)
       {
         RB_Acceleration.Checked = true;
-        NUD_AccelerationMin.Value = 0;
+        NUD_AccelerationMin.Value = NUD_AccelerationMin.Minimum;
         NUD_AccelerationMax.Value = 0;
         NUD_AccelerationMax.Value = (decimal)br.ReadSingle();
         NUD_AccelerationMin.Value = (decimal)br.ReadSingle();
@@ -169,13 +170,13 @@ namespace Particle_Editor
       else
       {
         RB_FinalSpeed.Checked = true;
-        NUD_SpeedFMin.Value = 0;
+        NUD_SpeedFMin.Value = NUD_SpeedFMin.Minimum;
         NUD_SpeedFMax.Value = 0;
         NUD_SpeedFMax.Value = (decimal)br.ReadSingle();
         NUD_SpeedFMin.Value = (decimal)br.ReadSingle();
       }
       // Rotation speeds are also stored in radians and converted to degrees, max before min.
-      NUD_RotationSpeedMin.Value = 0;
+      NUD_RotationSpeedMin.Value = NUD_RotationSpeedMin.Minimum;
       NUD_RotationSpeedMax.Value = 0;
       NUD_RotationSpeedMax.Value = (decimal)(180f * br.ReadSingle() / (float)Math.PI);
       NUD_RotationSpeedMin.Value = (decimal)(180f * br.ReadSingle() / (float)Math.PI);
@@ -352,7 +353,7 @@ namespace Particle_Editor
       // Create Base Emitter Element
       XElement xEmitter = new XElement("Emitter");
       // As in the binary format, only the texture's file name is kept, not its folder.
-      string[] strSubStrings = HomelessBill.TextureFile.Split(new char[] { '\\' });
+      string[] strSubStrings = HomelessBill.TextureFile.Split(new char[] { '\\', Path.DirectorySeparatorChar });
       xEmitter.Add(new XElement("TextureFile", strSubStrings[strSubStrings.Length - 1]));
       // Unlike the binary format, XML keeps values as they are in memory: angles stay in radians
       // and colours stay as 0-1 floats.

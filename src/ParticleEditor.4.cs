@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using System.IO;
 using System.Xml.Linq;
 using Microsoft.DirectX;
 
@@ -21,7 +22,7 @@ namespace Particle_Editor
             string strTexture = XEmitter.Element( "TextureFile" ).Value;
             // The sprite folders are tried in order: 16, 32, 64, Other, then the Particle Sprites
             // root. The first one where the file opens as a Bitmap wins.
-            string strLocation = ".\\Particle Sprites\\16\\";
+            string strLocation = "." + Path.DirectorySeparatorChar + "Particle Sprites" + Path.DirectorySeparatorChar + "16" + Path.DirectorySeparatorChar;
 
             Bitmap Check = null;
 
@@ -29,19 +30,19 @@ namespace Particle_Editor
             catch { Check = null; }
             if( Check == null )
             {
-                strLocation = ".\\Particle Sprites\\32\\";
+                strLocation = "." + Path.DirectorySeparatorChar + "Particle Sprites" + Path.DirectorySeparatorChar + "32" + Path.DirectorySeparatorChar;
                 try { Check = new Bitmap( strLocation + strTexture ); }
                 catch { Check = null; }
             }
             if( Check == null )
             {
-                strLocation = ".\\Particle Sprites\\64\\";
+                strLocation = "." + Path.DirectorySeparatorChar + "Particle Sprites" + Path.DirectorySeparatorChar + "64" + Path.DirectorySeparatorChar;
                 try { Check = new Bitmap( strLocation + strTexture ); }
                 catch { Check = null; }
             }
             if( Check == null )
             {
-                strLocation = ".\\Particle Sprites\\Other\\";
+                strLocation = "." + Path.DirectorySeparatorChar + "Particle Sprites" + Path.DirectorySeparatorChar + "Other" + Path.DirectorySeparatorChar;
                 try { Check = new Bitmap( strLocation + strTexture ); }
                 catch { Check = null; }
             }
@@ -49,7 +50,7 @@ namespace Particle_Editor
             // passed to SetTexture below.
             if( Check == null )
             {
-                strLocation = ".\\Particle Sprites\\";
+                strLocation = "." + Path.DirectorySeparatorChar + "Particle Sprites" + Path.DirectorySeparatorChar;
                 try { Check = new Bitmap( strLocation + strTexture ); }
                 catch { Check = null; }
             }
@@ -59,8 +60,9 @@ namespace Particle_Editor
             NUD_Duration.Value = (decimal)float.Parse( XEmitter.Element( "Duration" ).Value );
 
             XElement XLifespan = XRoot.Element( "Lifespan" );
-            // Each min/max pair is zeroed first so both start from one known value. Max is then
-            // set before min; the same order is used for every pair below.
+            // Each min/max pair is zeroed first so both start from one known value; a pair that can
+            // be negative starts its min at the control's Minimum, so that no step swaps them. Max
+            // is then set before min; the same order is used for every pair below.
             NUD_LifeMax.Value = 0;
             NUD_LifeMin.Value = 0;
             NUD_LifeMax.Value = (decimal)float.Parse( XLifespan.Element( "MaximumLifespan" ).Value );
@@ -77,7 +79,7 @@ namespace Particle_Editor
             NUD_Heading.Value = (decimal)( 57.295776f * float.Parse( XMovement.Element( "Heading" ).Value ) );
             NUD_SpreadAngle.Value = (decimal)( 57.295776f * float.Parse( XMovement.Element( "Spread" ).Value ) );
             NUD_SpeedIMax.Value = 0;
-            NUD_SpeedIMin.Value = 0;
+            NUD_SpeedIMin.Value = NUD_SpeedIMin.Minimum;
             NUD_SpeedIMax.Value = (decimal)float.Parse( XMovement.Element( "MaximumInitialSpeed" ).Value );
             NUD_SpeedIMin.Value = (decimal)float.Parse( XMovement.Element( "MinimumInitialSpeed" ).Value );
 
@@ -89,21 +91,22 @@ namespace Particle_Editor
             if( RB_Acceleration.Checked )
             {
                 NUD_AccelerationMax.Value = 0;
-                NUD_AccelerationMin.Value = 0;
+                NUD_AccelerationMin.Value = NUD_AccelerationMin.Minimum;
                 NUD_AccelerationMax.Value = (decimal)float.Parse( XMovement.Element( "MaximumSpeedModifier" ).Value );
                 NUD_AccelerationMin.Value = (decimal)float.Parse( XMovement.Element( "MinimumSpeedModifier" ).Value );
             }
             else
             {
+                RB_FinalSpeed.Checked = true;
                 NUD_SpeedFMax.Value = 0;
-                NUD_SpeedFMin.Value = 0;
+                NUD_SpeedFMin.Value = NUD_SpeedFMin.Minimum;
                 NUD_SpeedFMax.Value = (decimal)float.Parse( XMovement.Element( "MaximumSpeedModifier" ).Value );
                 NUD_SpeedFMin.Value = (decimal)float.Parse( XMovement.Element( "MinimumSpeedModifier" ).Value );
             }
             
             XElement XRotation = XRoot.Element( "Rotation" );
             NUD_RotationSpeedMax.Value = 0;
-            NUD_RotationSpeedMin.Value = 0;
+            NUD_RotationSpeedMin.Value = NUD_RotationSpeedMin.Minimum;
             NUD_OffsetX.Value = 0;
             NUD_OffsetY.Value = 0;
             // Rotation speeds are also stored in radians and shown in degrees.
