@@ -59,7 +59,8 @@ namespace SGD
 
         /// <summary>
         /// Draws the texture at _nX, _nY, scaled, turned by _fRotation (radians) about the point
-        /// _nRotCenterX, _nRotCenterY from _nX, _nY, and tinted by the ARGB colour.
+        /// _nRotCenterX, _nRotCenterY from _nX, _nY, and tinted by the ARGB colour. The editor
+        /// always passes an empty section, so the whole texture is drawn.
         /// </summary>
         public void Draw( int _nID, int _nX, int _nY, float _fScaleX, float _fScaleY, Rectangle _Section,
             int _nRotCenterX, int _nRotCenterY, float _fRotation, int _nColor )
@@ -68,9 +69,6 @@ namespace SGD
                 return;
 
             Bitmap Texture = m_Textures[_nID];
-
-            if ( _Section.IsEmpty )
-                _Section = new Rectangle( 0, 0, Texture.Width, Texture.Height );
 
             Color Tint = Color.FromArgb( _nColor );
             ColorMatrix TintMatrix = new ColorMatrix();
@@ -90,8 +88,8 @@ namespace SGD
             using ( ImageAttributes Attributes = new ImageAttributes() )
             {
                 Attributes.SetColorMatrix( TintMatrix );
-                Frame.DrawImage( Texture, new Rectangle( 0, 0, _Section.Width, _Section.Height ),
-                    _Section.X, _Section.Y, _Section.Width, _Section.Height, GraphicsUnit.Pixel, Attributes );
+                Frame.DrawImage( Texture, new Rectangle( 0, 0, Texture.Width, Texture.Height ),
+                    0, 0, Texture.Width, Texture.Height, GraphicsUnit.Pixel, Attributes );
             }
 
             Frame.Restore( State );

@@ -87,6 +87,11 @@ namespace ParticleEditorTests
             Nud(strName + "Min").Value = dMin;
         }
 
+        protected static T OptionsControl<T>(OptionsWindow Window, string strName)
+        {
+            return (T)typeof(OptionsWindow).GetField(strName, Private).GetValue(Window);
+        }
+
         internal static object EffectField(CParticleEffect Effect, string strField)
         {
             return typeof(CParticleEffect).GetField(strField, Private).GetValue(Effect);

@@ -21,7 +21,11 @@ namespace ParticleEditorTests
 
             Assert.True(Effect.IsActive);
             Assert.True(Alive() > 0);
-            int nFirst = Array.FindIndex(ToObjects(Particles()), p => ParticleField<bool>(p, "bActive"));
+            int nFirst = 0;
+            while (!ParticleField<bool>(Particles().GetValue(nFirst), "bActive"))
+            {
+                nFirst++;
+            }
             float fBefore = ParticleField<Vector3>(Particles().GetValue(nFirst), "vPosition").Y;
             Tick(1);
             Assert.NotEqual(fBefore, ParticleField<Vector3>(Particles().GetValue(nFirst), "vPosition").Y);
@@ -131,20 +135,20 @@ namespace ParticleEditorTests
             Get<ToolStripMenuItem>("Menu_RandomizationOptions").PerformClick();
             OptionsWindow Window = Get<OptionsWindow>("RandomizationOptions");
 
-            Box<CheckBox>(Window, "CB_Heading").Checked = false;
+            OptionsControl<CheckBox>(Window, "CB_Heading").Checked = false;
             Assert.False(Flags()[(int)ERandomizationOptions.RandHeading]);
             Assert.True(Flags()[(int)ERandomizationOptions.RandSpreadAngle]);
 
-            Box<Button>(Window, "BTN_CheckAll").PerformClick();
+            OptionsControl<Button>(Window, "BTN_CheckAll").PerformClick();
             Assert.All(Flags(), b => Assert.True(b));
 
             Window.Close();
             Get<ToolStripMenuItem>("Menu_RandomizationOptions").PerformClick();
             OptionsWindow Reopened = Get<OptionsWindow>("RandomizationOptions");
             Assert.NotSame(Window, Reopened);
-            Assert.True(Box<CheckBox>(Reopened, "CB_SourceBlend").Checked);
+            Assert.True(OptionsControl<CheckBox>(Reopened, "CB_SourceBlend").Checked);
 
-            Box<Button>(Reopened, "BTN_UncheckAll").PerformClick();
+            OptionsControl<Button>(Reopened, "BTN_UncheckAll").PerformClick();
             Assert.All(Flags(), b => Assert.False(b));
             Reopened.Close();
         }
@@ -197,21 +201,9 @@ namespace ParticleEditorTests
             return Array.ConvertAll(strSettings, s => Math.Round(Nud(s).Value, 2));
         }
 
-        static object[] ToObjects(Array Items)
-        {
-            object[] Objects = new object[Items.Length];
-            Items.CopyTo(Objects, 0);
-            return Objects;
-        }
-
         bool[] Flags()
         {
             return Get<bool[]>("m_bRandomizationOptions");
-        }
-
-        static T Box<T>(OptionsWindow Window, string strName)
-        {
-            return (T)typeof(OptionsWindow).GetField(strName, Private).GetValue(Window);
         }
 
         void RoundTrip(string strSave, string strLoad, string strExtension, bool bAcceleration)

@@ -254,11 +254,6 @@ namespace ParticleEditorTests
             }
         }
 
-        static T OptionsControl<T>(OptionsWindow Window, string strName)
-        {
-            return (T)typeof(OptionsWindow).GetField(strName, Private).GetValue(Window);
-        }
-
         string State(string[] strControls)
         {
             string strState = "";
