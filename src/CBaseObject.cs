@@ -73,12 +73,14 @@ namespace Particle_Editor
                 m_vVelocity.Y = -m_vVelocity.Y;
             }
 
-            // Additionally, recalculate the heading of the object based on its velocity
-            m_fHeading = (float)Math.Atan( -m_vVelocity.Y / m_vVelocity.X );
+            // Additionally, recalculate the heading of the object based on its velocity. Without a
+            // velocity there is no direction, so the heading is kept.
+            if ( m_vVelocity.X != 0.0f || m_vVelocity.Y != 0.0f )
+                m_fHeading = (float)Math.Atan( -m_vVelocity.Y / m_vVelocity.X );
 
-            // Make sure to put this into the 2-3 Quadrant if it's going towards the top
+            // Make sure to put this into the 2-3 Quadrant if it's going towards the left
             // of the screen
-            if ( m_vVelocity.Y > 0.0f )
+            if ( m_vVelocity.X < 0.0f )
                 m_fHeading += (float)Math.PI;
         }
       

@@ -464,7 +464,7 @@ namespace Particle_Editor
                 m_bChangingScale = ( m_fScaleXIMin != m_fScaleYFMax ) ? true : false;
 
             // Setup whether or not the particles' color changes
-            m_bChangingColor = ( m_fRotationSpeedMin != m_fRotationSpeedMax ) ? true : false;
+            m_bChangingColor = ( m_ColorIMin.ToArgb() != m_ColorIMax.ToArgb() ) ? true : false;
 
             // Colours are compared as packed ARGB ints. Float channels that differ by less than
             // one 8-bit step therefore count as equal.
@@ -646,9 +646,8 @@ namespace Particle_Editor
                     Vector3 vVelocity = new Vector3( 0.0f, -1.0f, 0.0f );
                     Matrix mat = Matrix.RotationZ( fHeading );
 
-                    // The cast applies before the multiply, so the speed ends are truncated to
-                    // whole numbers. Example: 2.7 to 5.9 becomes Next(200, 500).
-                    float fVelocity = m_Dartboard.Next( (int)m_fSpeedIMin * 100, (int)m_fSpeedIMax * 100 ) / 100.0f;
+                    // Speeds are drawn in steps of 0.01. Example: 2.7 to 5.9 becomes Next(270, 590).
+                    float fVelocity = m_Dartboard.Next( (int)( 100 * m_fSpeedIMin ), (int)( 100 * m_fSpeedIMax ) ) / 100.0f;
 
                     vVelocity.X *= fVelocity;
                     vVelocity.Y *= fVelocity;
@@ -664,7 +663,7 @@ namespace Particle_Editor
                     // Find out how fast he is lerped to
                     Vector3 vVelocityModifier = new Vector3( 0.0f, -1.0f, 0.0f );
 
-                    float fVelocityModifier = m_Dartboard.Next( (int)m_fSpeedModifierMin * 100, (int)m_fSpeedModifierMax * 100 ) / 100.0f;
+                    float fVelocityModifier = m_Dartboard.Next( (int)( 100 * m_fSpeedModifierMin ), (int)( 100 * m_fSpeedModifierMax ) ) / 100.0f;
 
                     vVelocityModifier.X *= fVelocityModifier;
                     vVelocityModifier.Y *= fVelocityModifier;
@@ -673,11 +672,11 @@ namespace Particle_Editor
                     if ( m_bUsingAcceleration == true )
                     {
                         // With acceleration, the modifier uses its own heading. When attached, it
-                        // is offset by the effect's heading, not the target's.
+                        // is offset by the target's heading, as the initial direction is.
                         fHeading = m_fAccelerationHeading;
                         
                         if ( m_bAttached == true )
-                            fHeading += m_fHeading;
+                            fHeading += m_Target.Heading;
 
                         mat = Matrix.RotationZ( fHeading );
                     }
@@ -748,7 +747,7 @@ namespace Particle_Editor
                         vVelocity,
                         vVelocityModifier,
                         (float)( Math.PI * m_Dartboard.Next( 0, 360 ) / 180 ), 
-                        m_Dartboard.Next( (int)m_fRotationSpeedMin, (int)m_fRotationSpeedMax ), 
+                        m_Dartboard.Next( (int)( 100 * m_fRotationSpeedMin ), (int)( 100 * m_fRotationSpeedMax ) ) / 100.0f, 
                         fScaleXI, fScaleXF, 
                         fScaleYI, fScaleYF, 
                         cInitialColor, 
@@ -775,12 +774,11 @@ namespace Particle_Editor
                     float fPosY = (float)( m_nTextureHeight * m_ParticleArray[nPart].fScaleY / 2 );
 
                     // Just temporarily change the alpha blend
-                    int nSourceBlend = m_nSourceBlend;
-                    int nDestinationBlend = m_nDestinationBlend;
+                    int nSourceBlend = (int)ManagedDirect3D.Instance.Device.RenderState.SourceBlend;
+                    int nDestinationBlend = (int)ManagedDirect3D.Instance.Device.RenderState.DestinationBlend;
 
-                    // The effect's blend modes are applied for each particle and then set back to
-                    // those same values. Device blend state is left set to this effect's modes
-                    // after Render.
+                    // The effect's blend modes are applied for each particle, and the device's own
+                    // modes are put back after it is drawn.
                     ManagedDirect3D.Instance.Device.RenderState.SourceBlend = (Blend)m_nSourceBlend;
                     ManagedDirect3D.Instance.Device.RenderState.DestinationBlend = (Blend)m_nDestinationBlend;
 

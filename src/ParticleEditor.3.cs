@@ -63,7 +63,7 @@ namespace Particle_Editor
       // The field order and types below are the binary format. LoadFromBinary reads them in
       // exactly this sequence, so any change here must be made there too. The maximum of each pair
       // is written before its minimum.
-      FileStream fs = new FileStream(_strFileName, FileMode.Create);
+      MemoryStream fs = new MemoryStream();
       BinaryWriter bw = new BinaryWriter(fs);
 
       // Wrtie effect to the file
@@ -118,6 +118,7 @@ namespace Particle_Editor
       // searches the sprite folders for it.
       string[] strSubStrings = HomelessBill.TextureFile.Split(new char[] { '\\', Path.DirectorySeparatorChar });
       bw.Write(strSubStrings[strSubStrings.Length - 1]);
+      File.WriteAllBytes(_strFileName, fs.ToArray());
 
       bw.Close();
       fs.Close();
@@ -131,7 +132,7 @@ namespace Particle_Editor
     {
       // Reads fields in the order SaveAsBinary writes them. Angles are stored in radians and shown
       // in degrees; colour channels are stored as 0-1 floats and shown as 0-255.
-      FileStream fs = new FileStream(_strFileName, FileMode.Open);
+      MemoryStream fs = new MemoryStream(File.ReadAllBytes(_strFileName));
       BinaryReader br = new BinaryReader(fs);
 
       // Read effect from the file
@@ -330,6 +331,8 @@ namespace Particle_Editor
           bmpTest = null;
         }
       }
+      if (bmpTest != null)
+        bmpTest.Dispose();
       // The texture is set before Reset and Start so the restarted preview uses the loaded sprite.
       HomelessBill.SetTexture(strFilePath + strTextureFile);
       HomelessBill.Reset();

@@ -55,6 +55,9 @@ namespace Particle_Editor
                 catch { Check = null; }
             }
 
+            if( Check != null )
+                Check.Dispose();
+
             HomelessBill.SetTexture( strLocation + strTexture );
             NUD_NumParticles.Value = Int32.Parse( XEmitter.Element( "NumParticles" ).Value );
             NUD_Duration.Value = (decimal)float.Parse( XEmitter.Element( "Duration" ).Value );

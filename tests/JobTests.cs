@@ -40,6 +40,18 @@ namespace ParticleEditorTests
 
             Assert.Equal(Math.PI / 2, Effect.Heading, 5);
             Assert.Equal(0, Alive());
+
+            // 30 deg/s is about half a radian a second, which still turns the particles
+            SetPair("RotationSpeed", 30, 30);
+            Tick(5);
+            Assert.True(Alive() > 0);
+            foreach (object Particle in Particles())
+            {
+                if (ParticleField<bool>(Particle, "bActive"))
+                {
+                    Assert.InRange(ParticleField<float>(Particle, "fRotationSpeed"), 0.5f, 0.53f);
+                }
+            }
         }
 
         [Fact]

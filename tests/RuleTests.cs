@@ -59,6 +59,15 @@ namespace ParticleEditorTests
             Nud("Heading").Value = 180;
             Tick(5);
             AssertVelocities(0, 100);
+
+            // Attached, the acceleration turns with the emitter's heading, not the effect's
+            Emitter.Heading = (float)Math.PI / 2;
+            Get<CheckBox>("CB_Attached").Checked = true;
+            Get<RadioButton>("RB_Acceleration").Checked = true;
+            SetPair("Acceleration", 100, 100);
+            Nud("AccelerationHeading").Value = 90;
+            Tick(5);
+            AssertVelocities(0, 100, "vVelocityModifier");
         }
 
         [Fact]
@@ -115,6 +124,11 @@ namespace ParticleEditorTests
             Ball.Update(0.1f, 200, 100);
             Assert.Equal(15f, Ball.Position.X, 3);
             Assert.Equal(85f, Ball.Position.Y, 3);
+
+            // Right and down is an eighth turn below the x axis
+            Ball.Velocity = new Vector3(100, 100, 0);
+            Ball.Update(0.1f, 200, 100);
+            Assert.Equal(-Math.PI / 4, Ball.Heading, 5);
         }
 
         [Fact]
@@ -241,13 +255,13 @@ namespace ParticleEditorTests
             Assert.Equal(16, EffectField(Effect, "m_nTextureWidth"));
         }
 
-        void AssertVelocities(float fX, float fY)
+        void AssertVelocities(float fX, float fY, string strField = "vVelocity")
         {
             foreach (object Particle in Particles())
             {
                 if (ParticleField<bool>(Particle, "bActive"))
                 {
-                    Vector3 vVelocity = ParticleField<Vector3>(Particle, "vVelocity");
+                    Vector3 vVelocity = ParticleField<Vector3>(Particle, strField);
                     Assert.InRange(vVelocity.X, fX - 0.5f, fX + 0.5f);
                     Assert.InRange(vVelocity.Y, fY - 0.5f, fY + 0.5f);
                 }
