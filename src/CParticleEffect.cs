@@ -770,12 +770,12 @@ namespace Particle_Editor
                 if ( m_ParticleArray[nPart].bActive == true )
                 {
                     // We need to determine whether we're shifting our offset to the SOURCE or DEST point, then calculate their position
-                    float fPosX = (float)( m_nTextureWidth * m_ParticleArray[nPart].fScaleX / 2 );
-                    float fPosY = (float)( m_nTextureHeight * m_ParticleArray[nPart].fScaleY / 2 );
+                    float fPosX = m_nTextureWidth * m_ParticleArray[nPart].fScaleX / 2;
+                    float fPosY = m_nTextureHeight * m_ParticleArray[nPart].fScaleY / 2;
 
                     // Just temporarily change the alpha blend
-                    int nSourceBlend = (int)ManagedDirect3D.Instance.Device.RenderState.SourceBlend;
-                    int nDestinationBlend = (int)ManagedDirect3D.Instance.Device.RenderState.DestinationBlend;
+                    Blend PrevSourceBlend = ManagedDirect3D.Instance.Device.RenderState.SourceBlend;
+                    Blend PrevDestinationBlend = ManagedDirect3D.Instance.Device.RenderState.DestinationBlend;
 
                     // The effect's blend modes are applied for each particle, and the device's own
                     // modes are put back after it is drawn.
@@ -795,8 +795,8 @@ namespace Particle_Editor
                         m_ParticleArray[nPart].Color.ToArgb() );
 
                     // Restore the alpha settings
-                    ManagedDirect3D.Instance.Device.RenderState.SourceBlend = (Blend)nSourceBlend;
-                    ManagedDirect3D.Instance.Device.RenderState.DestinationBlend = (Blend)nDestinationBlend;
+                    ManagedDirect3D.Instance.Device.RenderState.SourceBlend = PrevSourceBlend;
+                    ManagedDirect3D.Instance.Device.RenderState.DestinationBlend = PrevDestinationBlend;
                 }            
             }
         }

@@ -183,8 +183,8 @@ namespace Particle_Editor
       NUD_RotationSpeedMin.Value = (decimal)(180f * br.ReadSingle() / (float)Math.PI);
       // The rotation offsets are whole numbers, so they are read as Int32, matching how they are
       // written.
-      NUD_OffsetX.Value = (decimal)br.ReadInt32();
-      NUD_OffsetY.Value = (decimal)br.ReadInt32();
+      NUD_OffsetX.Value = br.ReadInt32();
+      NUD_OffsetY.Value = br.ReadInt32();
       NUD_ScaleXIMin.Value = 0;
       NUD_ScaleXIMax.Value = 0;
       NUD_ScaleXFMin.Value = 0;
@@ -339,7 +339,7 @@ namespace Particle_Editor
       HomelessBill.Start();
       // Centres the emitter in the preview panel. Integer division drops the half pixel, e.g. a
       // width of 301 gives 150.
-      Object.Position = new Vector3((float)(Split.Panel2.Width / 2), (float)(Split.Panel2.Height / 2), 0);
+      Object.Position = new Vector3(Split.Panel2.Width / 2, Split.Panel2.Height / 2, 0);
 
       br.Close();
       fs.Close();

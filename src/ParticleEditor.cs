@@ -81,7 +81,7 @@ namespace Particle_Editor
             // (about 11 ticks), then restart it so the preview loops.
             if (!HomelessBill.IsActive)
             {
-                fTimeElapsed += (float)0.01F;
+                fTimeElapsed += 0.01F;
 
                 if (fTimeElapsed > 0.1)
                 {
@@ -746,8 +746,8 @@ namespace Particle_Editor
                     NUD_BlueFMax.Value = CD_Color.Color.B;
                 }
                 NUD_RedFMin.Value = CD_Color.Color.R;
-                NUD_GreenFMin.Value = (decimal)CD_Color.Color.G;
-                NUD_BlueFMin.Value = (decimal)CD_Color.Color.B;
+                NUD_GreenFMin.Value = CD_Color.Color.G;
+                NUD_BlueFMin.Value = CD_Color.Color.B;
             }
 
             Set();
@@ -776,8 +776,8 @@ namespace Particle_Editor
                     NUD_BlueFMin.Value = CD_Color.Color.B;
                 }
                 NUD_RedFMax.Value = CD_Color.Color.R;
-                NUD_GreenFMax.Value = (decimal)CD_Color.Color.G;
-                NUD_BlueFMax.Value = (decimal)CD_Color.Color.B;
+                NUD_GreenFMax.Value = CD_Color.Color.G;
+                NUD_BlueFMax.Value = CD_Color.Color.B;
             }
 
             Set();
