@@ -616,10 +616,8 @@ namespace Particle_Editor
                     // Find out if we have Spread Range
                     // -----
                     // Find out what direction he's created in
-                    float fHeading = m_fHeading;
-                    // The value set just above is overwritten here. The heading is drawn uniformly
-                    // within ±spread/2 of m_fHeading, in steps of 0.01.
-                    fHeading = m_Dartboard.Next( (int)( 100 * ( m_fHeading - m_fSpread / 2 ) ), (int)( 100 * ( m_fHeading + m_fSpread / 2 ) ) ) / 100.0f;
+                    // The heading is drawn uniformly within ±spread/2 of m_fHeading, in steps of 0.01.
+                    float fHeading = m_Dartboard.Next( (int)( 100 * ( m_fHeading - m_fSpread / 2 ) ), (int)( 100 * ( m_fHeading + m_fSpread / 2 ) ) ) / 100.0f;
 
                     // We can ONLY be attached if we ARE using a valid target
                     if ( m_bAttached == true )

@@ -102,11 +102,8 @@ namespace Particle_Editor
             }
             else if (RB_AttachedToCursor.Checked)
             {
-                Vector3 temp = new Vector3();
                 System.Drawing.Point pt = Split.Panel2.PointToClient(Control.MousePosition);
-                temp.X = pt.X;
-                temp.Y = pt.Y;
-                Object.Position = temp;
+                Object.Position = new Vector3(pt.X, pt.Y, 0.0F);
             }
 
             SGD.ManagedDirect3D.Instance.Clear(0, 0, 0);
