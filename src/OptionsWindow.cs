@@ -35,26 +35,26 @@ namespace Particle_Editor
             // The input needs at least 20 entries or this throws. Each index must match the one
             // Set writes for the same checkbox, so the caller and this window agree on the slot
             // order.
-            CB_NumParticles.Checked = _bRandomizationOptions[0];
-            CB_Lifespan.Checked = _bRandomizationOptions[1];
-            CB_PositionRange.Checked = _bRandomizationOptions[2];
-            CB_AttachedToTarget.Checked = _bRandomizationOptions[3];
-            CB_Heading.Checked = _bRandomizationOptions[4];
-            CB_SpreadAngle.Checked = _bRandomizationOptions[5];
-            CB_VelocityAcceleration.Checked = _bRandomizationOptions[6];
-            CB_SpeedI.Checked = _bRandomizationOptions[7];
-            CB_SpeedF.Checked = _bRandomizationOptions[8];
-            CB_AccelerationHeading.Checked = _bRandomizationOptions[9];
-            CB_Acceleration.Checked = _bRandomizationOptions[10];
-            CB_RotationSpeed.Checked = _bRandomizationOptions[11];
-            CB_RotationOffset.Checked = _bRandomizationOptions[12];
-            CB_RandomizeColors.Checked = _bRandomizationOptions[13];
-            CB_ColorI.Checked = _bRandomizationOptions[14];
-            CB_ColorF.Checked = _bRandomizationOptions[15];
-            CB_ScaleI.Checked = _bRandomizationOptions[16];
-            CB_ScaleF.Checked = _bRandomizationOptions[17];
-            CB_SourceBlend.Checked = _bRandomizationOptions[18];
-            CB_DestinationBlend.Checked = _bRandomizationOptions[19];
+            CB_NumParticles.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandNumParticles];
+            CB_Lifespan.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandLifespan];
+            CB_PositionRange.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandPositionRange];
+            CB_AttachedToTarget.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandAttached];
+            CB_Heading.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandHeading];
+            CB_SpreadAngle.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandSpreadAngle];
+            CB_VelocityAcceleration.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandUseAcceleration];
+            CB_SpeedI.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandSpeedI];
+            CB_SpeedF.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandSpeedF];
+            CB_AccelerationHeading.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandAccelerationHeading];
+            CB_Acceleration.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandAcceleration];
+            CB_RotationSpeed.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandAngularSpeed];
+            CB_RotationOffset.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandOffset];
+            CB_RandomizeColors.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandRandomizeColors];
+            CB_ColorI.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandColor];
+            CB_ColorF.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandColorF];
+            CB_ScaleI.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandScaleIRange];
+            CB_ScaleF.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandScaleFRange];
+            CB_SourceBlend.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandSourceBLend];
+            CB_DestinationBlend.Checked = _bRandomizationOptions[(int)ERandomizationOptions.RandDestinationBlend];
         }
 
         /// <summary>
@@ -64,26 +64,26 @@ namespace Particle_Editor
         private void Set(object sender, EventArgs e)
         {
             // Change the randomization options so that it matches the user selection
-            m_bRandomizationOptions[0] = CB_NumParticles.Checked;
-            m_bRandomizationOptions[1] = CB_Lifespan.Checked;
-            m_bRandomizationOptions[2] = CB_PositionRange.Checked;
-            m_bRandomizationOptions[3] = CB_AttachedToTarget.Checked;
-            m_bRandomizationOptions[4] = CB_Heading.Checked;
-            m_bRandomizationOptions[5] = CB_SpreadAngle.Checked;
-            m_bRandomizationOptions[6] = CB_VelocityAcceleration.Checked;
-            m_bRandomizationOptions[7] = CB_SpeedI.Checked;
-            m_bRandomizationOptions[8] = CB_SpeedF.Checked;
-            m_bRandomizationOptions[9] = CB_AccelerationHeading.Checked;
-            m_bRandomizationOptions[10] = CB_Acceleration.Checked;
-            m_bRandomizationOptions[11] = CB_RotationSpeed.Checked;
-            m_bRandomizationOptions[12] = CB_RotationOffset.Checked;
-            m_bRandomizationOptions[13] = CB_RandomizeColors.Checked;
-            m_bRandomizationOptions[14] = CB_ColorI.Checked;
-            m_bRandomizationOptions[15] = CB_ColorF.Checked;
-            m_bRandomizationOptions[16] = CB_ScaleI.Checked;
-            m_bRandomizationOptions[17] = CB_ScaleF.Checked;
-            m_bRandomizationOptions[18] = CB_SourceBlend.Checked;
-            m_bRandomizationOptions[19] = CB_DestinationBlend.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandNumParticles] = CB_NumParticles.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandLifespan] = CB_Lifespan.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandPositionRange] = CB_PositionRange.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandAttached] = CB_AttachedToTarget.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandHeading] = CB_Heading.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandSpreadAngle] = CB_SpreadAngle.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandUseAcceleration] = CB_VelocityAcceleration.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandSpeedI] = CB_SpeedI.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandSpeedF] = CB_SpeedF.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandAccelerationHeading] = CB_AccelerationHeading.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandAcceleration] = CB_Acceleration.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandAngularSpeed] = CB_RotationSpeed.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandOffset] = CB_RotationOffset.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandRandomizeColors] = CB_RandomizeColors.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandColor] = CB_ColorI.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandColorF] = CB_ColorF.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandScaleIRange] = CB_ScaleI.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandScaleFRange] = CB_ScaleF.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandSourceBLend] = CB_SourceBlend.Checked;
+            m_bRandomizationOptions[(int)ERandomizationOptions.RandDestinationBlend] = CB_DestinationBlend.Checked;
 
             // The same array instance goes out with every event, so a listener that keeps the
             // reference will see later changes. Before the constructor returns, nobody can have
